@@ -45,5 +45,23 @@ namespace StdFormat {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
         public virtual extern void set_NullValue([In] [MarshalAs(UnmanagedType.Struct)] ref object pvar);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_Changed(IStdDataFormatEvents_ChangedEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Changed(IStdDataFormatEvents_ChangedEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_Format(IStdDataFormatEvents_FormatEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Format(IStdDataFormatEvents_FormatEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_UnFormat(IStdDataFormatEvents_UnFormatEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_UnFormat(IStdDataFormatEvents_UnFormatEventHandler handler);
    }
 }
