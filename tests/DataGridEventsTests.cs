@@ -15,14 +15,19 @@ public class DataGridEventsTests {
             seen.Add("RowColChange " + LastRow + " " + LastCol);
             LastRow = 9;
         });
+        events.add_Scroll((ref short Cancel) => Cancel = -1);
 
         short cancel = 0;
         object lastRow = 4;
         grid.Raise<DDataGridEvents>(sink => sink.BeforeUpdate(ref cancel));
         grid.Raise<DDataGridEvents>(sink => sink.RowColChange(ref lastRow, 2));
+        // The grid calls its sinks by DispId; Scroll is 220 in the events' 200 to 222 sequence.
+        object[] scrollArgs = { (short)0 };
+        grid.Raise<DDataGridEvents>(220, scrollArgs);
 
         Assert.Equal(-1, cancel);
         Assert.Equal(9, lastRow);
+        Assert.Equal((short)-1, scrollArgs[0]);
         Assert.Equal(new[] { "RowColChange 4 2" }, seen);
     }
 

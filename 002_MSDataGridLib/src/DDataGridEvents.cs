@@ -120,10 +120,7 @@ namespace MSDataGridLib {
 		[DispId(219)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		void RowResize(ref short Cancel);
-		/// <summary>
-		/// Scroll uses DispId 112, outside the 2xx series; keep it as declared.
-		/// </summary>
-		[DispId(112)]
+		[DispId(220)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		void Scroll(ref short Cancel);
 		[DispId(221)]

@@ -4,6 +4,7 @@
 namespace Stubs {
     using System;
     using System.Collections.Generic;
+    using System.Reflection;
     using System.Runtime.InteropServices;
 
 #pragma warning disable 618
@@ -25,6 +26,20 @@ namespace Stubs {
         public void Raise<TSource>(Action<TSource> call) {
             foreach (object sink in new List<object>(points[typeof(TSource).GUID].Sinks.Values)) {
                 call((TSource)sink);
+            }
+        }
+
+        /// <summary>
+        /// Calls every advised sink by DispId, as the COM object's IDispatch call does: the sink
+        /// gets the call through the source interface's member with that id, and a by-reference
+        /// argument comes back in args. No member with the id means no sink gets the call.
+        /// </summary>
+        public void Raise<TSource>(int dispId, object[] args) {
+            foreach (MethodInfo method in typeof(TSource).GetMethods()) {
+                DispIdAttribute id = (DispIdAttribute)Attribute.GetCustomAttribute(method, typeof(DispIdAttribute));
+                if (id != null && id.Value == dispId) {
+                    Raise<TSource>(sink => method.Invoke(sink, args));
+                }
             }
         }
 
