@@ -35,6 +35,7 @@ public class DataGridEventsTests {
     public void AnEventWithNoHandlerIsDroppedAndARemoveUnadvisesOnlyItsOwnSink() {
         DDataGridEvents_Event events = new DDataGridEvents_EventProvider(grid);
         DDataGridEvents_ClickEventHandler first = () => seen.Add("first Click");
+        events.remove_Click(first);
         events.add_Change(() => seen.Add("Change"));
         events.add_Click(first);
         events.add_Click(() => seen.Add("second Click"));

@@ -37,6 +37,10 @@ public class StdFormatEventsTests {
     public void EachAddIsOneSinkAndEachRemoveUnadvisesOne() {
         IStdDataFormatEvents_Event events = new IStdDataFormatEvents_EventProvider(source);
         IStdDataFormatEvents_ChangedEventHandler handler = () => seen.Add("handler");
+        // A remove with no sink list yet, or none left, changes nothing.
+        events.remove_Format(v => seen.Add("never added"));
+        events.remove_UnFormat(v => seen.Add("never added"));
+        events.remove_Changed(handler);
         events.add_Changed(handler);
         events.add_Changed(handler);
         events.remove_Changed(() => seen.Add("never added"));
@@ -51,6 +55,7 @@ public class StdFormatEventsTests {
         events.remove_Changed(handler);
         RaiseAll(null);
         Assert.Equal(3, seen.Count);
+        events.remove_Changed(handler);
         events.add_Changed(handler);
         RaiseAll(null);
         Assert.Equal(4, seen.Count);

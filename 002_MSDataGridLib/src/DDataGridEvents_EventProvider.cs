@@ -74,7 +74,7 @@ namespace MSDataGridLib
             Monitor.Enter(this);
             try
             {
-                int eventSinkCount = m_aEventSinkHelpers.Count;
+                int eventSinkCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < eventSinkCount; index++)
                 {
                     DDataGridEvents_SinkHelper sinkHelper = (DDataGridEvents_SinkHelper) m_aEventSinkHelpers[index];

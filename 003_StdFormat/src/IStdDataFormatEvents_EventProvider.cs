@@ -58,7 +58,7 @@ namespace StdFormat {
             Monitor.Enter(this);
             try {
                 // Count is read before removal, so a value of 1 means the list is now empty.
-                int eventSinkCount = m_aEventSinkHelpers.Count;
+                int eventSinkCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if ((0 < eventSinkCount)) {
                     do  {
@@ -118,7 +118,7 @@ namespace StdFormat {
         public void remove_UnFormat(IStdDataFormatEvents_UnFormatEventHandler handler) {
             Monitor.Enter(this);
             try {
-                int eventSinkCount = m_aEventSinkHelpers.Count;
+                int eventSinkCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if ((0 < eventSinkCount)) {
                     do  {
@@ -174,7 +174,7 @@ namespace StdFormat {
         public void remove_Format(IStdDataFormatEvents_FormatEventHandler handler) {
             Monitor.Enter(this);
             try {
-                int eventSinkCount = m_aEventSinkHelpers.Count;
+                int eventSinkCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if ((0 < eventSinkCount)) {
                     do  {
