@@ -16,13 +16,11 @@ namespace AxMSAdodcLib
 	[DesignTimeVisible(true)]
 	public class AxAdodc : AxHost
 	{
-		#pragma warning disable 414
 		/// <summary>
 		/// Null until AttachInterfaces runs and after any failed cast. Every typed member checks it
 		/// first, so a null here is the single "control not ready" state for the whole wrapper.
 		/// </summary>
 		private MSAdodcLib.IAdodc ocx = null;
-		#pragma warning restore 414
 
 		/// <summary>
 		/// Created in CreateSink and kept alive by this field while the connection point holds a
@@ -63,7 +61,7 @@ namespace AxMSAdodcLib
 				// control is attached, or after a failed cast, throws with the member name and the
 				// access kind.
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("ConnectionString",AxHost.ActiveXInvokeKind.PropertyGet);
-				return (string)ocx.ConnectionString;
+				return ocx.ConnectionString;
 			}
 			set
 			{
@@ -92,7 +90,7 @@ namespace AxMSAdodcLib
 			get
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("OLEDBString",AxHost.ActiveXInvokeKind.PropertyGet);
-				return (string)ocx.OLEDBString;
+				return ocx.OLEDBString;
 			}
 			set
 			{
@@ -118,12 +116,12 @@ namespace AxMSAdodcLib
 			get
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("OLEDBFile",AxHost.ActiveXInvokeKind.PropertyGet);
-				return (string)ocx.OLEDBFile;
+				return ocx.OLEDBFile;
 			}
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("OLEDBFile",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.OLEDBFile = (string)value;
+				ocx.OLEDBFile = value;
 			}
 		}
 
@@ -144,12 +142,12 @@ namespace AxMSAdodcLib
 			get
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("DataSourceName",AxHost.ActiveXInvokeKind.PropertyGet);
-				return (string)ocx.DataSourceName;
+				return ocx.DataSourceName;
 			}
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("DataSourceName",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.DataSourceName = (string)value;
+				ocx.DataSourceName = value;
 			}
 		}
 
@@ -170,12 +168,12 @@ namespace AxMSAdodcLib
 			get
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("OtherAttributes",AxHost.ActiveXInvokeKind.PropertyGet);
-				return (string)ocx.OtherAttributes;
+				return ocx.OtherAttributes;
 			}
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("OtherAttributes",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.OtherAttributes = (string)value;
+				ocx.OtherAttributes = value;
 			}
 		}
 
@@ -196,12 +194,12 @@ namespace AxMSAdodcLib
 			get
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("ConnectStringType",AxHost.ActiveXInvokeKind.PropertyGet);
-				return (MSAdodcLib.ConnectStringTypeEnum)ocx.ConnectStringType;
+				return ocx.ConnectStringType;
 			}
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("ConnectStringType",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.ConnectStringType = (MSAdodcLib.ConnectStringTypeEnum)value;
+				ocx.ConnectStringType = value;
 			}
 		}
 
@@ -219,12 +217,12 @@ namespace AxMSAdodcLib
 			get
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("UserName",AxHost.ActiveXInvokeKind.PropertyGet);
-				return (string)ocx.UserName;
+				return ocx.UserName;
 			}
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("UserName",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.UserName = (string)value;
+				ocx.UserName = value;
 			}
 		}
 
@@ -244,12 +242,12 @@ namespace AxMSAdodcLib
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("Password",AxHost.ActiveXInvokeKind.PropertyGet);
 				// The getter returns whatever the control holds as plain text. Hidden
 				// serialization keeps it out of designer-generated code.
-				return (string)ocx.Password;
+				return ocx.Password;
 			}
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("Password",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.Password = (string)value;
+				ocx.Password = value;
 			}
 		}
 
@@ -267,12 +265,12 @@ namespace AxMSAdodcLib
 			get
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("Mode",AxHost.ActiveXInvokeKind.PropertyGet);
-				return (ADODB.ConnectModeEnum)ocx.Mode;
+				return ocx.Mode;
 			}
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("Mode",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.Mode = (ADODB.ConnectModeEnum)value;
+				ocx.Mode = value;
 			}
 		}
 
@@ -291,12 +289,12 @@ namespace AxMSAdodcLib
 			get
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("CursorLocation",AxHost.ActiveXInvokeKind.PropertyGet);
-				return (MSAdodcLib.CursorLocationEnum)ocx.CursorLocation;
+				return ocx.CursorLocation;
 			}
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("CursorLocation",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.CursorLocation = (MSAdodcLib.CursorLocationEnum)value;
+				ocx.CursorLocation = value;
 			}
 		}
 
@@ -317,12 +315,12 @@ namespace AxMSAdodcLib
 			get
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("IsolationLevel",AxHost.ActiveXInvokeKind.PropertyGet);
-				return (ADODB.IsolationLevelEnum)ocx.IsolationLevel;
+				return ocx.IsolationLevel;
 			}
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("IsolationLevel",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.IsolationLevel = (ADODB.IsolationLevelEnum)value;
+				ocx.IsolationLevel = value;
 			}
 		}
 
@@ -340,12 +338,12 @@ namespace AxMSAdodcLib
 			get
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("ConnectionTimeout",AxHost.ActiveXInvokeKind.PropertyGet);
-				return (int)ocx.ConnectionTimeout;
+				return ocx.ConnectionTimeout;
 			}
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("ConnectionTimeout",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.ConnectionTimeout = (int)value;
+				ocx.ConnectionTimeout = value;
 			}
 		}
 
@@ -363,12 +361,12 @@ namespace AxMSAdodcLib
 			get
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("CommandTimeout",AxHost.ActiveXInvokeKind.PropertyGet);
-				return (int)ocx.CommandTimeout;
+				return ocx.CommandTimeout;
 			}
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("CommandTimeout",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.CommandTimeout = (int)value;
+				ocx.CommandTimeout = value;
 			}
 		}
 
@@ -386,12 +384,12 @@ namespace AxMSAdodcLib
 			get
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("RecordSource",AxHost.ActiveXInvokeKind.PropertyGet);
-				return (string)ocx.RecordSource;
+				return ocx.RecordSource;
 			}
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("RecordSource",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.RecordSource = (string)value;
+				ocx.RecordSource = value;
 			}
 		}
 
@@ -409,12 +407,12 @@ namespace AxMSAdodcLib
 			get
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("CursorType",AxHost.ActiveXInvokeKind.PropertyGet);
-				return (MSAdodcLib.CursorTypeEnum)ocx.CursorType;
+				return ocx.CursorType;
 			}
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("CursorType",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.CursorType = (MSAdodcLib.CursorTypeEnum)value;
+				ocx.CursorType = value;
 			}
 		}
 
@@ -432,12 +430,12 @@ namespace AxMSAdodcLib
 			get
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("LockType",AxHost.ActiveXInvokeKind.PropertyGet);
-				return (ADODB.LockTypeEnum)ocx.LockType;
+				return ocx.LockType;
 			}
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("LockType",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.LockType = (ADODB.LockTypeEnum)value;
+				ocx.LockType = value;
 			}
 		}
 
@@ -455,12 +453,12 @@ namespace AxMSAdodcLib
 			get
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("CommandType",AxHost.ActiveXInvokeKind.PropertyGet);
-				return (MSAdodcLib.CommandTypeEnum)ocx.CommandType;
+				return ocx.CommandType;
 			}
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("CommandType",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.CommandType = (MSAdodcLib.CommandTypeEnum)value;
+				ocx.CommandType = value;
 			}
 		}
 
@@ -483,7 +481,7 @@ namespace AxMSAdodcLib
 			get
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("CursorOptions",AxHost.ActiveXInvokeKind.PropertyGet);
-				return (ADODB.CursorOptionEnum)ocx.CursorOptions;
+				return ocx.CursorOptions;
 			}
 		}
 
@@ -501,12 +499,12 @@ namespace AxMSAdodcLib
 			get
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("CacheSize",AxHost.ActiveXInvokeKind.PropertyGet);
-				return (int)ocx.CacheSize;
+				return ocx.CacheSize;
 			}
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("CacheSize",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.CacheSize = (int)value;
+				ocx.CacheSize = value;
 			}
 		}
 
@@ -524,12 +522,12 @@ namespace AxMSAdodcLib
 			get
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("MaxRecords",AxHost.ActiveXInvokeKind.PropertyGet);
-				return (int)ocx.MaxRecords;
+				return ocx.MaxRecords;
 			}
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("MaxRecords",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.MaxRecords = (int)value;
+				ocx.MaxRecords = value;
 			}
 		}
 
@@ -547,12 +545,12 @@ namespace AxMSAdodcLib
 			get
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("BOFAction",AxHost.ActiveXInvokeKind.PropertyGet);
-				return (MSAdodcLib.BOFActionEnum)ocx.BOFAction;
+				return ocx.BOFAction;
 			}
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("BOFAction",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.BOFAction = (MSAdodcLib.BOFActionEnum)value;
+				ocx.BOFAction = value;
 			}
 		}
 
@@ -570,12 +568,12 @@ namespace AxMSAdodcLib
 			get
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("EOFAction",AxHost.ActiveXInvokeKind.PropertyGet);
-				return (MSAdodcLib.EOFActionEnum)ocx.EOFAction;
+				return ocx.EOFAction;
 			}
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("EOFAction",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.EOFAction = (MSAdodcLib.EOFActionEnum)value;
+				ocx.EOFAction = value;
 			}
 		}
 
@@ -595,12 +593,12 @@ namespace AxMSAdodcLib
 			get
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("Caption",AxHost.ActiveXInvokeKind.PropertyGet);
-				return (string)ocx.Caption;
+				return ocx.Caption;
 			}
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("Caption",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.Caption = (string)value;
+				ocx.Caption = value;
 			}
 		}
 
@@ -619,12 +617,12 @@ namespace AxMSAdodcLib
 			get
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("Appearance",AxHost.ActiveXInvokeKind.PropertyGet);
-				return (MSAdodcLib.AppearanceEnum)ocx.Appearance;
+				return ocx.Appearance;
 			}
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("Appearance",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.Appearance = (MSAdodcLib.AppearanceEnum)value;
+				ocx.Appearance = value;
 			}
 		}
 		#endregion
@@ -717,12 +715,12 @@ namespace AxMSAdodcLib
 			get
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("Orientation",AxHost.ActiveXInvokeKind.PropertyGet);
-				return (MSAdodcLib.OrientationEnum)ocx.Orientation;
+				return ocx.Orientation;
 			}
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("Orientation",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.Orientation = (MSAdodcLib.OrientationEnum)value;
+				ocx.Orientation = value;
 			}
 		}
 
@@ -745,14 +743,14 @@ namespace AxMSAdodcLib
 				// The getter hands back the control's live recordset object. Changes made through
 				// it act on the control's data.
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("Recordset",AxHost.ActiveXInvokeKind.PropertyGet);
-				return (ADODB.Recordset)ocx.Recordset;
+				return ocx.Recordset;
 			}
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("Recordset",AxHost.ActiveXInvokeKind.PropertySet);
 				// Assigning replaces the control's current recordset. Handlers for
 				// WillChangeRecordset and RecordsetChangeComplete may run during this call.
-				ocx.Recordset = (ADODB.Recordset)value;
+				ocx.Recordset = value;
 			}
 		}
 
@@ -902,7 +900,7 @@ namespace AxMSAdodcLib
 			if (ocx == null) 
 				throw new AxHost.InvalidActiveXStateException("FireErrorInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
 			// sc is passed to the control unchanged as the error code to raise.
-			ocx.FireErrorInfo(sc, (object)pUnknown);
+			ocx.FireErrorInfo(sc, pUnknown);
 		}
 
 		/// <summary>
