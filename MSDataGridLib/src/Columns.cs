@@ -5,11 +5,8 @@ using System.Collections;
 using System.Runtime.CompilerServices;
 
 namespace MSDataGridLib {
-	/// <summary>
-	/// Flags 4288 mark a dual, nonextensible, dispatchable interface.
-	/// </summary>
 	[Guid("CDE57A50-8B86-11D0-B3C6-00A0C90AEA82")]
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface Columns : IEnumerable {
 		[DispId(1)]
@@ -24,7 +21,7 @@ namespace MSDataGridLib {
 		/// IEnumerator.
 		/// </summary>
 		[DispId(-4)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(EnumeratorToEnumVariantMarshaler))]
 		new IEnumerator GetEnumerator();

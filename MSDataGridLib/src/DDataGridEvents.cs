@@ -4,18 +4,18 @@ using System.Runtime.CompilerServices;
 
 namespace MSDataGridLib {
 	/// <summary>
-	/// Flags 4112 mark this dispatch-only interface hidden. The control calls sinks by DispId, so
-	/// each id must match the control's exactly; declaration order does not matter.
+	/// The control calls sinks by DispId, so each id must match the control's exactly; declaration
+	/// order does not matter.
 	/// </summary>
 	[Guid("CDE57A42-8B86-11D0-B3C6-00A0C90AEA82")]
-	[TypeLibType(4112)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface DDataGridEvents {
 		/// <summary>
-		/// Flag 0x200 marks Click as the default event for user interfaces.
+		/// FUiDefault marks Click as the default event for user interfaces.
 		/// </summary>
-		[TypeLibFunc(0x200)]
+		[TypeLibFunc(TypeLibFuncFlags.FUiDefault)]
 		[DispId(-600)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		void Click();

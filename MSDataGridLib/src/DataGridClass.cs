@@ -17,10 +17,10 @@ namespace MSDataGridLib
     public class DataGridClass : IDataGrid, DataGrid, DDataGridEvents_Event
     {
         /// <summary>
-        /// DispId -552 is the standard OLE DISPID_ABOUTBOX; TypeLibFunc 0x40 marks it hidden from
-        /// type browsers.
+        /// DispId -552 is the standard OLE DISPID_ABOUTBOX; FHidden hides it from type
+        /// browsers.
         /// </summary>
-        [TypeLibFunc((short) 0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-552)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void AboutBox();

@@ -18,7 +18,7 @@ namespace MSDataGridLib
         /// Every DispId here must match DataGridClass, because late-bound calls dispatch by DispId,
         /// not by name.
         /// </summary>
-        [TypeLibFunc((short) 0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-552)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void AboutBox();
