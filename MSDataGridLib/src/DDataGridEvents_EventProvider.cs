@@ -32,10 +32,8 @@ namespace MSDataGridLib
         /// </summary>
         private void Init()
         {
-            UCOMIConnectionPoint tempConnectionPoint = null;
             Guid tempGuid = typeof(DDataGridEvents).GUID;
-            m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-            m_ConnectionPoint = tempConnectionPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -52,9 +50,7 @@ namespace MSDataGridLib
                     Init();
                 }
                 DDataGridEvents_SinkHelper sinkHelper = new DDataGridEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 setDelegate(sinkHelper);
                 m_aEventSinkHelpers.Add(sinkHelper);
             }

@@ -15,10 +15,8 @@ namespace StdFormat {
         /// container for the connection point named by this GUID and starts an empty sink list.
         /// </summary>
         private void Init() {
-            UCOMIConnectionPoint tempConnectionPoint = null;
-            Guid tempGuid = new Guid(new byte[] { 208, 62, 241, 194, 176, 145, 208, 17, 148, 132, 0, 160, 201, 17, 16, 237 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-            m_ConnectionPoint = ((UCOMIConnectionPoint)(tempConnectionPoint));
+            Guid tempGuid = typeof(IStdDataFormatEvents).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -35,11 +33,9 @@ namespace StdFormat {
                     Init();
                 }
                 IStdDataFormatEvents_SinkHelper sinkHelper = new IStdDataFormatEvents_SinkHelper();
-                int cookie = 0;
                 // The delegate is stored only after Advise returns. A notification raised in
                 // between reaches a sink with no delegate and is dropped.
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_ChangedDelegate = handler;
                 // If Advise throws, nothing is added to the list and finally still releases the
                 // lock.
@@ -101,9 +97,7 @@ namespace StdFormat {
                     Init();
                 }
                 IStdDataFormatEvents_SinkHelper sinkHelper = new IStdDataFormatEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_UnFormatDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -157,9 +151,7 @@ namespace StdFormat {
                     Init();
                 }
                 IStdDataFormatEvents_SinkHelper sinkHelper = new IStdDataFormatEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_FormatDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
