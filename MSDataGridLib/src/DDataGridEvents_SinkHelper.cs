@@ -63,29 +63,29 @@ namespace MSDataGridLib
         /// The short is passed by reference, so a value the handler assigns to it goes back to the
         /// grid after the call returns.
         /// </summary>
-        public void SelChange(ref short a)
+        public void SelChange(ref short cancel)
         {
             if (this.m_SelChangeDelegate != null)
             {
-                this.m_SelChangeDelegate(ref a);
+                this.m_SelChangeDelegate(ref cancel);
                 return;
             }
         }
 
-        public void Scroll(ref short a)
+        public void Scroll(ref short cancel)
         {
             if (this.m_ScrollDelegate != null)
             {
-                this.m_ScrollDelegate(ref a);
+                this.m_ScrollDelegate(ref cancel);
                 return;
             }
         }
 
-        public void RowResize(ref short a)
+        public void RowResize(ref short cancel)
         {
             if (this.m_RowResizeDelegate != null)
             {
-                this.m_RowResizeDelegate(ref a);
+                this.m_RowResizeDelegate(ref cancel);
                 return;
             }
         }
@@ -94,11 +94,11 @@ namespace MSDataGridLib
         /// Both the object and the short come from the grid. Only the object is by reference, so a
         /// change the handler makes to it is returned, while a change to the short is not.
         /// </summary>
-        public void RowColChange(ref object a, short b)
+        public void RowColChange(ref object lastRow, short lastCol)
         {
             if (this.m_RowColChangeDelegate != null)
             {
-                this.m_RowColChangeDelegate(ref a, b);
+                this.m_RowColChangeDelegate(ref lastRow, lastCol);
                 return;
             }
         }
@@ -116,29 +116,29 @@ namespace MSDataGridLib
         /// The four values are passed by value, so nothing a handler changes reaches the grid. This
         /// holds for MouseDown and MouseMove as well.
         /// </summary>
-        public void MouseUp(short a, short b, int c, int d)
+        public void MouseUp(short button, short shift, int x, int y)
         {
             if (this.m_MouseUpDelegate != null)
             {
-                this.m_MouseUpDelegate(a, b, c, d);
+                this.m_MouseUpDelegate(button, shift, x, y);
                 return;
             }
         }
 
-        public void MouseDown(short a, short b, int c, int d)
+        public void MouseDown(short button, short shift, int x, int y)
         {
             if (this.m_MouseDownDelegate != null)
             {
-                this.m_MouseDownDelegate(a, b, c, d);
+                this.m_MouseDownDelegate(button, shift, x, y);
                 return;
             }
         }
 
-        public void MouseMove(short a, short b, int c, int d)
+        public void MouseMove(short button, short shift, int x, int y)
         {
             if (this.m_MouseMoveDelegate != null)
             {
-                this.m_MouseMoveDelegate(a, b, c, d);
+                this.m_MouseMoveDelegate(button, shift, x, y);
                 return;
             }
         }
@@ -147,11 +147,11 @@ namespace MSDataGridLib
         /// The first short is by reference and goes back to the grid after the handler runs; the
         /// second is by value. KeyDown has the same shape.
         /// </summary>
-        public void KeyUp(ref short a, short b)
+        public void KeyUp(ref short keyCode, short shift)
         {
             if (this.m_KeyUpDelegate != null)
             {
-                this.m_KeyUpDelegate(ref a, b);
+                this.m_KeyUpDelegate(ref keyCode, shift);
                 return;
             }
         }
@@ -160,29 +160,29 @@ namespace MSDataGridLib
         /// The one short is by reference, so a value the handler writes into it is what the grid
         /// receives afterwards.
         /// </summary>
-        public void KeyPress(ref short a)
+        public void KeyPress(ref short keyAscii)
         {
             if (this.m_KeyPressDelegate != null)
             {
-                this.m_KeyPressDelegate(ref a);
+                this.m_KeyPressDelegate(ref keyAscii);
                 return;
             }
         }
 
-        public void KeyDown(ref short a, short b)
+        public void KeyDown(ref short keyCode, short shift)
         {
             if (this.m_KeyDownDelegate != null)
             {
-                this.m_KeyDownDelegate(ref a, b);
+                this.m_KeyDownDelegate(ref keyCode, shift);
                 return;
             }
         }
 
-        public void HeadClick(short a)
+        public void HeadClick(short colIndex)
         {
             if (this.m_HeadClickDelegate != null)
             {
-                this.m_HeadClickDelegate(a);
+                this.m_HeadClickDelegate(colIndex);
                 return;
             }
         }
@@ -191,11 +191,11 @@ namespace MSDataGridLib
         /// The first short is by value and the second by reference; only what the handler writes to
         /// the second goes back to the grid.
         /// </summary>
-        public void Error(short a, ref short b)
+        public void Error(short dataError, ref short response)
         {
             if (this.m_ErrorDelegate != null)
             {
-                this.m_ErrorDelegate(a, ref b);
+                this.m_ErrorDelegate(dataError, ref response);
                 return;
             }
         }
@@ -213,20 +213,20 @@ namespace MSDataGridLib
         /// Only the second short travels back to the grid; the first is a copy the handler may read
         /// but whose changes stay local.
         /// </summary>
-        public void ColResize(short a, ref short b)
+        public void ColResize(short colIndex, ref short cancel)
         {
             if (this.m_ColResizeDelegate != null)
             {
-                this.m_ColResizeDelegate(a, ref b);
+                this.m_ColResizeDelegate(colIndex, ref cancel);
                 return;
             }
         }
 
-        public void ColEdit(short a)
+        public void ColEdit(short colIndex)
         {
             if (this.m_ColEditDelegate != null)
             {
-                this.m_ColEditDelegate(a);
+                this.m_ColEditDelegate(colIndex);
                 return;
             }
         }
@@ -240,11 +240,11 @@ namespace MSDataGridLib
             }
         }
 
-        public void ButtonClick(short a)
+        public void ButtonClick(short colIndex)
         {
             if (this.m_ButtonClickDelegate != null)
             {
-                this.m_ButtonClickDelegate(a);
+                this.m_ButtonClickDelegate(colIndex);
                 return;
             }
         }
@@ -253,29 +253,29 @@ namespace MSDataGridLib
         /// The short is by reference, so the handler's assignment is what the grid sees once the
         /// call returns. BeforeInsert and BeforeDelete have the same shape.
         /// </summary>
-        public void BeforeUpdate(ref short a)
+        public void BeforeUpdate(ref short cancel)
         {
             if (this.m_BeforeUpdateDelegate != null)
             {
-                this.m_BeforeUpdateDelegate(ref a);
+                this.m_BeforeUpdateDelegate(ref cancel);
                 return;
             }
         }
 
-        public void BeforeInsert(ref short a)
+        public void BeforeInsert(ref short cancel)
         {
             if (this.m_BeforeInsertDelegate != null)
             {
-                this.m_BeforeInsertDelegate(ref a);
+                this.m_BeforeInsertDelegate(ref cancel);
                 return;
             }
         }
 
-        public void BeforeDelete(ref short a)
+        public void BeforeDelete(ref short cancel)
         {
             if (this.m_BeforeDeleteDelegate != null)
             {
-                this.m_BeforeDeleteDelegate(ref a);
+                this.m_BeforeDeleteDelegate(ref cancel);
                 return;
             }
         }
@@ -284,11 +284,11 @@ namespace MSDataGridLib
         /// Both the object and the last short are by reference and carry any handler change back to
         /// the grid; the first short is by value.
         /// </summary>
-        public void BeforeColUpdate(short a, ref object b, ref short c)
+        public void BeforeColUpdate(short colIndex, ref object oldValue, ref short cancel)
         {
             if (this.m_BeforeColUpdateDelegate != null)
             {
-                this.m_BeforeColUpdateDelegate(a, ref b, ref c);
+                this.m_BeforeColUpdateDelegate(colIndex, ref oldValue, ref cancel);
                 return;
             }
         }
@@ -297,11 +297,11 @@ namespace MSDataGridLib
         /// Only the third short is by reference; the first two are copies, so changes a handler
         /// makes to them never reach the grid.
         /// </summary>
-        public void BeforeColEdit(short a, short b, ref short c)
+        public void BeforeColEdit(short colIndex, short keyAscii, ref short cancel)
         {
             if (this.m_BeforeColEditDelegate != null)
             {
-                this.m_BeforeColEditDelegate(a, b, ref c);
+                this.m_BeforeColEditDelegate(colIndex, keyAscii, ref cancel);
                 return;
             }
         }
@@ -337,20 +337,20 @@ namespace MSDataGridLib
             }
         }
 
-        public void AfterColUpdate(short a)
+        public void AfterColUpdate(short colIndex)
         {
             if (this.m_AfterColUpdateDelegate != null)
             {
-                this.m_AfterColUpdateDelegate(a);
+                this.m_AfterColUpdateDelegate(colIndex);
                 return;
             }
         }
 
-        public void AfterColEdit(short a)
+        public void AfterColEdit(short colIndex)
         {
             if (this.m_AfterColEditDelegate != null)
             {
-                this.m_AfterColEditDelegate(a);
+                this.m_AfterColEditDelegate(colIndex);
                 return;
             }
         }
